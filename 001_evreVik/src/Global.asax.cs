@@ -21,7 +21,8 @@ namespace evreVik
             routes.MapRoute(
                 "Default", // Route name
                 "{controller}/{action}/{id}", // URL with parameters
-                new { controller = "Home", action = "Index", id = UrlParameter.Optional } // Parameter defaults
+                new { controller = "Home", action = "Index", id = UrlParameter.Optional }, // Parameter defaults
+                new[] { "evreVik.Controllers" } // the areas' homeControllers share the name "home"
             );
         }
 

@@ -11,7 +11,7 @@ namespace evreVik.Areas.Admin.Controllers
     public class AdminController : Controller
     {
 
-        private db db = new db();
+        private ERPElvarioEntities db = new ERPElvarioEntities();
 
         //
         // GET: /Admin/

@@ -15,7 +15,7 @@ namespace evreVik.Areas.Admin.Controllers
     [Authorize(Roles = "Admin")]
     public class ChargePlacementController : Controller
     {
-        private db db = new db();
+        private ERPElvarioEntities db = new ERPElvarioEntities();
 
         //
         // GET: /ChargePlacement/

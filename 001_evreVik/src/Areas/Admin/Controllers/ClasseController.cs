@@ -21,7 +21,7 @@ namespace evreVik.Areas.Admin.Controllers
         /// <summary>
         /// There is one context per controller instance, and it is released in Dispose.
         /// </summary>
-        private db db = new db();
+        private ERPElvarioEntities db = new ERPElvarioEntities();
 
         //
         // GET: /Classe/

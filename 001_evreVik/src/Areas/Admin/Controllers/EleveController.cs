@@ -10,7 +10,7 @@ namespace evreVik.Areas.Admin.Controllers
     [Authorize(Roles = "Admin")]
     public class EleveController : Controller
     {
-        private db db = new db();
+        private ERPElvarioEntities db = new ERPElvarioEntities();
 
         //
         // GET: /Eleve/

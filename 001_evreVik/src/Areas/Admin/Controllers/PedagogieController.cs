@@ -12,7 +12,7 @@ namespace evreVik.Areas.Admin.Controllers
     {
         // GET: /Admin/Pedagogie/
 
-        private db db = new db();
+        private ERPElvarioEntities db = new ERPElvarioEntities();
 
         public ViewResult Index()
         {

@@ -18,7 +18,7 @@ namespace evreVik.Areas.Admin.Controllers
     [Authorize(Roles = "Admin")]
     public class ProfesseurController : Controller
     {
-        private db db = new db();
+        private ERPElvarioEntities db = new ERPElvarioEntities();
 
         //
         // GET: /Professeur/
