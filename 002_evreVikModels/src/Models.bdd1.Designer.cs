@@ -1,5 +1,46 @@
 using System;
 using System.Data.Objects.DataClasses;
+using System.Data.Metadata.Edm;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ABSCENCE_CONCERNE__ELEVE", "ELEVE", RelationshipMultiplicity.One, typeof(evreVik.Models.ELEVE), "ABSCENCE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ABSCENCE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ABSCENCE_POUR_UN_COURS", "COURS", RelationshipMultiplicity.One, typeof(evreVik.Models.COURS), "ABSCENCE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ABSCENCE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_CONTRAT_CONTRAT2_ELEVE", "ELEVE", RelationshipMultiplicity.One, typeof(evreVik.Models.ELEVE), "CONTRAT", RelationshipMultiplicity.Many, typeof(evreVik.Models.CONTRAT), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_CONTRAT_CONTRAT_ENTREPRI", "ENTREPRISE", RelationshipMultiplicity.One, typeof(evreVik.Models.ENTREPRISE), "CONTRAT", RelationshipMultiplicity.Many, typeof(evreVik.Models.CONTRAT), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_COURS_DIVISER_E_MODULE", "MODULE", RelationshipMultiplicity.One, typeof(evreVik.Models.MODULE), "COURS", RelationshipMultiplicity.Many, typeof(evreVik.Models.COURS), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_COURS_EST_FAIT__PROFESSE", "PROFESSEUR", RelationshipMultiplicity.One, typeof(evreVik.Models.PROFESSEUR), "COURS", RelationshipMultiplicity.Many, typeof(evreVik.Models.COURS), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_COURS_SE_PASSE__SALLE", "SALLE", RelationshipMultiplicity.One, typeof(evreVik.Models.SALLE), "COURS", RelationshipMultiplicity.Many, typeof(evreVik.Models.COURS), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_DOCUMENT_EST_LIER_MODULE", "MODULE", RelationshipMultiplicity.One, typeof(evreVik.Models.MODULE), "DOCUMENT", RelationshipMultiplicity.Many, typeof(evreVik.Models.DOCUMENT), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ELEVECLA_ELEVECLAS_CLASSE", "CLASSE", RelationshipMultiplicity.One, typeof(evreVik.Models.CLASSE), "ELEVECLASSE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVECLASSE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ELEVECLA_ELEVECLAS_ELEVE", "ELEVE", RelationshipMultiplicity.One, typeof(evreVik.Models.ELEVE), "ELEVECLASSE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVECLASSE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ELEVEEVA_ELEVEEVAL_ELEVE", "ELEVE", RelationshipMultiplicity.One, typeof(evreVik.Models.ELEVE), "ELEVEEVAL", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVEEVAL), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ELEVEEVA_ELEVEEVAL_EVALUATI", "EVALUATION", RelationshipMultiplicity.One, typeof(evreVik.Models.EVALUATION), "ELEVEEVAL", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVEEVAL), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ELEVE_PREND_EN__CHARGEDE", "CHARGEDEPLACEMENT", RelationshipMultiplicity.One, typeof(evreVik.Models.CHARGEDEPLACEMENT), "ELEVE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_ELEVE_REPRESENT_CLASSE", "CLASSE", RelationshipMultiplicity.ZeroOrOne, typeof(evreVik.Models.CLASSE), "ELEVE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_EVALUATI_COMPORTE_MODULE", "MODULE", RelationshipMultiplicity.One, typeof(evreVik.Models.MODULE), "EVALUATION", RelationshipMultiplicity.Many, typeof(evreVik.Models.EVALUATION), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_EVENEMEN_CREE_PAR_ELEVE", "ELEVE", RelationshipMultiplicity.ZeroOrOne, typeof(evreVik.Models.ELEVE), "EVENEMENT", RelationshipMultiplicity.Many, typeof(evreVik.Models.EVENEMENT), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_EVENEMEN_ORGANISER_ELEVE", "ELEVE", RelationshipMultiplicity.ZeroOrOne, typeof(evreVik.Models.ELEVE), "EVENEMENT", RelationshipMultiplicity.Many, typeof(evreVik.Models.EVENEMENT), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_JUSTIFIC_JUSTIFIER_ABSCENCE", "ABSCENCE", RelationshipMultiplicity.One, typeof(evreVik.Models.ABSCENCE), "JUSTIFICATIF", RelationshipMultiplicity.Many, typeof(evreVik.Models.JUSTIFICATIF), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_MODULE_EST_DONNE_CLASSE", "CLASSE", RelationshipMultiplicity.One, typeof(evreVik.Models.CLASSE), "MODULE", RelationshipMultiplicity.Many, typeof(evreVik.Models.MODULE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_MODULE_EST_SUPER_PROFESSE", "PROFESSEUR", RelationshipMultiplicity.One, typeof(evreVik.Models.PROFESSEUR), "MODULE", RelationshipMultiplicity.Many, typeof(evreVik.Models.MODULE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_OFFREDES_PUBLIE_ENTREPRI", "ENTREPRISE", RelationshipMultiplicity.One, typeof(evreVik.Models.ENTREPRISE), "OFFREDESTAGE", RelationshipMultiplicity.Many, typeof(evreVik.Models.OFFREDESTAGE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_PROJET_PEUT_COMP_MODULE", "MODULE", RelationshipMultiplicity.One, typeof(evreVik.Models.MODULE), "PROJET", RelationshipMultiplicity.Many, typeof(evreVik.Models.PROJET), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_QUESTION_A_EVALUATI", "EVALUATION", RelationshipMultiplicity.One, typeof(evreVik.Models.EVALUATION), "QUESTIONEVAL", RelationshipMultiplicity.Many, typeof(evreVik.Models.QUESTIONEVAL), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_QUESTION_POSSEDE_D_SONDAGE", "SONDAGE", RelationshipMultiplicity.One, typeof(evreVik.Models.SONDAGE), "QUESTIONSONDAGE", RelationshipMultiplicity.Many, typeof(evreVik.Models.QUESTIONSONDAGE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_REPONSEE_CHOIX_QUESTION", "QUESTIONEVAL", RelationshipMultiplicity.One, typeof(evreVik.Models.QUESTIONEVAL), "REPONSEEVAL", RelationshipMultiplicity.Many, typeof(evreVik.Models.REPONSEEVAL), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_REPONSES_A_POUR_CH_QUESTION", "QUESTIONSONDAGE", RelationshipMultiplicity.One, typeof(evreVik.Models.QUESTIONSONDAGE), "REPONSESONDAGE", RelationshipMultiplicity.Many, typeof(evreVik.Models.REPONSESONDAGE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "FK_SONDAGE_CREE_UN_ELEVE", "ELEVE", RelationshipMultiplicity.One, typeof(evreVik.Models.ELEVE), "SONDAGE", RelationshipMultiplicity.Many, typeof(evreVik.Models.SONDAGE), true)]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "A_REPONDU", "ELEVE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVE), "REPONSESONDAGE", RelationshipMultiplicity.Many, typeof(evreVik.Models.REPONSESONDAGE))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "CLASSEEVENEMENT", "CLASSE", RelationshipMultiplicity.Many, typeof(evreVik.Models.CLASSE), "EVENEMENT", RelationshipMultiplicity.Many, typeof(evreVik.Models.EVENEMENT))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "ELEVEGROUPE", "ELEVE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVE), "GROUPE", RelationshipMultiplicity.Many, typeof(evreVik.Models.GROUPE))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "EST_INSCRIT", "ELEVE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVE), "EVENEMENT", RelationshipMultiplicity.Many, typeof(evreVik.Models.EVENEMENT))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "EST_REALISE_PAR", "GROUPE", RelationshipMultiplicity.Many, typeof(evreVik.Models.GROUPE), "PROJET", RelationshipMultiplicity.Many, typeof(evreVik.Models.PROJET))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "JURYSOUTENANCE", "PROFESSEUR", RelationshipMultiplicity.Many, typeof(evreVik.Models.PROFESSEUR), "SOUTENANCE", RelationshipMultiplicity.Many, typeof(evreVik.Models.SOUTENANCE))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "PASSE", "GROUPE", RelationshipMultiplicity.Many, typeof(evreVik.Models.GROUPE), "SOUTENANCE", RelationshipMultiplicity.Many, typeof(evreVik.Models.SOUTENANCE))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "REPOND", "ELEVE", RelationshipMultiplicity.Many, typeof(evreVik.Models.ELEVE), "REPONSEEVAL", RelationshipMultiplicity.Many, typeof(evreVik.Models.REPONSEEVAL))]
+[assembly: EdmRelationshipAttribute("ERPElvarioModel", "SONDAGECLASSE", "CLASSE", RelationshipMultiplicity.Many, typeof(evreVik.Models.CLASSE), "SONDAGE", RelationshipMultiplicity.Many, typeof(evreVik.Models.SONDAGE))]
+#endregion
 
 namespace evreVik.Models {
     public class ERPElvarioEntities : System.Data.Objects.ObjectContext {

@@ -1,3 +1,4 @@
+using System.Net;
 using Xunit;
 
 namespace evreVik.Tests
@@ -18,6 +19,37 @@ namespace evreVik.Tests
             string page = new Session(site).Page("/");
             Assert.Contains("name=\"LOGIN\"", page);
             Assert.Contains("name=\"MDP\" type=\"password\"", page);
+        }
+
+        [Fact]
+        public void FirstAdministratorSignsInToTheAdminHome()
+        {
+            var browser = new Session(site);
+            var response = browser.SignIn("SAdmin", "admin");
+            Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+            Assert.Equal("/Admin/home", response.Headers.Location.OriginalString);
+            string home = browser.Page("/Admin/home");
+            foreach (string manager in new[] { "Admin", "ChargePlacement", "Classe", "Eleve", "Pedagogie", "Professeur" })
+                Assert.Contains("href=\"/Admin/" + manager + "\"", home);
+        }
+
+        [Fact]
+        public void WrongPasswordOrUnknownLoginIsRefused()
+        {
+            var browser = new Session(site);
+            foreach (var attempt in new[] { browser.SignIn("SAdmin", "wrong"), browser.SignIn("Nobody", "admin") })
+            {
+                Assert.Equal(HttpStatusCode.OK, attempt.StatusCode);
+                Assert.Contains("Login ou mot de passe incorrect", attempt.Content.ReadAsStringAsync().Result);
+            }
+            Assert.Equal(HttpStatusCode.Found, browser.Get("/Admin/home").StatusCode);
+        }
+
+        [Fact]
+        public void EmptyFieldsAreRefused()
+        {
+            string page = new Session(site).SignIn("", "").Content.ReadAsStringAsync().Result;
+            Assert.Equal(2, page.Split(new[] { "Champ requis" }, System.StringSplitOptions.None).Length - 1);
         }
     }
 }

@@ -95,6 +95,12 @@ namespace evreVik.Tests
             return response.Content.ReadAsStringAsync().Result;
         }
 
+        /// <summary>Posts the login form at "/".</summary>
+        public HttpResponseMessage SignIn(string login, string password)
+        {
+            return Post("/", "LOGIN", login, "MDP", password);
+        }
+
         public HttpResponseMessage Post(string path, params string[] fields)
         {
             var pairs = new List<KeyValuePair<string, string>>();

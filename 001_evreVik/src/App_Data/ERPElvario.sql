@@ -1,0 +1,342 @@
+-- evreVik's database (SQLite): the tables of the model ERPElvarioModel, the PersonneView view, the
+-- role tables of Mono's SqliteRoleProvider, and the first administrator.
+-- start.sh creates App_Data/ERPElvario.db from this file where it is absent.
+
+CREATE TABLE ABSCENCE (
+    LOGINPERS varchar(255) NOT NULL,
+    ID_COURS int NOT NULL,
+    DATEDBTABS datetime,
+    DATEFINABS datetime,
+    RAISONABS varchar(255),
+    PRIMARY KEY (LOGINPERS, ID_COURS)
+);
+
+CREATE TABLE ADMINISTRATEUR (
+    LOGINPERS varchar(255) NOT NULL,
+    NOMPERS varchar(255) NOT NULL,
+    PRENOMPERS varchar(255) NOT NULL,
+    MAILPERS varchar(255),
+    DATENAISSPERS datetime,
+    MDPPERS varchar(255),
+    NUMTELPERS varchar(255),
+    ADRESSEPERS varchar(255),
+    VILLEPERS varchar(255),
+    CPPERS varchar(255),
+    PRIMARY KEY (LOGINPERS)
+);
+
+CREATE TABLE A_REPONDU (
+    LOGINPERS varchar(255) NOT NULL,
+    IDRESP2 int NOT NULL,
+    PRIMARY KEY (LOGINPERS, IDRESP2)
+);
+
+CREATE TABLE CHARGEDEPLACEMENT (
+    LOGINPERS varchar(255) NOT NULL,
+    NOMPERS varchar(255) NOT NULL,
+    PRENOMPERS varchar(255) NOT NULL,
+    MAILPERS varchar(255),
+    DATENAISSPERS datetime,
+    MDPPERS varchar(255),
+    NUMTELPERS varchar(255),
+    ADRESSEPERS varchar(255),
+    VILLEPERS varchar(255),
+    CPPERS varchar(255),
+    PRIMARY KEY (LOGINPERS)
+);
+
+CREATE TABLE CLASSE (
+    IDCLASSE int PRIMARY KEY,
+    LIBCLASSE varchar(255) NOT NULL
+);
+
+CREATE TABLE CLASSEEVENEMENT (
+    IDCLASSE int NOT NULL,
+    ID_EVE int NOT NULL,
+    PRIMARY KEY (IDCLASSE, ID_EVE)
+);
+
+CREATE TABLE CONTRAT (
+    IDENTREPRISE int NOT NULL,
+    LOGINPERS varchar(255) NOT NULL,
+    TYPECONTRAT varchar(255),
+    ANNEECONTRAT varchar(255),
+    PRIMARY KEY (IDENTREPRISE, LOGINPERS)
+);
+
+CREATE TABLE COURS (
+    ID_COURS int NOT NULL,
+    ID_MOD int NOT NULL,
+    IDSALLE int NOT NULL,
+    LOGINPERS varchar(255) NOT NULL,
+    DATE_DBT datetime NOT NULL,
+    DATE_FIN datetime NOT NULL,
+    PRIMARY KEY (ID_COURS)
+);
+
+CREATE TABLE DOCUMENT (
+    ID_DOCU int NOT NULL,
+    ID_MOD int NOT NULL,
+    NOMDOCUMENT varchar(255),
+    PRIMARY KEY (ID_DOCU)
+);
+
+CREATE TABLE ELEVE (
+    LOGINPERS varchar(255) NOT NULL,
+    IDCLASSE int,
+    CHA_LOGINPERS varchar(255) NOT NULL,
+    NOMPERS varchar(255) NOT NULL,
+    PRENOMPERS varchar(255) NOT NULL,
+    MAILPERS varchar(255),
+    DATENAISSPERS datetime,
+    MDPPERS varchar(255),
+    NUMTELPERS varchar(255),
+    ADRESSEPERS varchar(255),
+    VILLEPERS varchar(255),
+    CPPERS varchar(255),
+    PRIMARY KEY (LOGINPERS)
+);
+
+CREATE TABLE ELEVECLASSE (
+    LOGINPERS varchar(255) NOT NULL,
+    IDCLASSE int NOT NULL,
+    ANNEECLASSE varchar(255),
+    PRIMARY KEY (LOGINPERS, IDCLASSE)
+);
+
+CREATE TABLE ELEVEEVAL (
+    LOGINPERS varchar(255) NOT NULL,
+    IDEVAL int NOT NULL,
+    NOTE int,
+    PRIMARY KEY (LOGINPERS, IDEVAL)
+);
+
+CREATE TABLE ELEVEGROUPE (
+    LOGINPERS varchar(255) NOT NULL,
+    IDGROUPE int NOT NULL,
+    PRIMARY KEY (LOGINPERS, IDGROUPE)
+);
+
+CREATE TABLE ENTREPRISE (
+    IDENTREPRISE int NOT NULL,
+    LIBENTREPRISE varchar(255),
+    PRIMARY KEY (IDENTREPRISE)
+);
+
+CREATE TABLE EST_INSCRIT (
+    LOGINPERS varchar(255) NOT NULL,
+    ID_EVE int NOT NULL,
+    PRIMARY KEY (LOGINPERS, ID_EVE)
+);
+
+CREATE TABLE EST_REALISE_PAR (
+    IDGROUPE int NOT NULL,
+    IDPROJET int NOT NULL,
+    PRIMARY KEY (IDGROUPE, IDPROJET)
+);
+
+CREATE TABLE EVALUATION (
+    IDEVAL int NOT NULL,
+    ID_MOD int NOT NULL,
+    LIBEVAL varchar(255),
+    TYPEEVAL varchar(255),
+    COEFF_EVAL int,
+    PRIMARY KEY (IDEVAL)
+);
+
+CREATE TABLE EVENEMENT (
+    ID_EVE int NOT NULL,
+    LOGINPERS varchar(255),
+    DEL_LOGINPERS varchar(255),
+    LIB_EVE varchar(255),
+    DESC_EVE varchar(255),
+    TYPE_EVE varchar(255),
+    DATE_DBT_EVE datetime,
+    DATE_FIN_EVE datetime,
+    PRIMARY KEY (ID_EVE)
+);
+
+CREATE TABLE GROUPE (
+    IDGROUPE int NOT NULL,
+    LIBGROUPE varchar(255) NOT NULL,
+    PRIMARY KEY (IDGROUPE)
+);
+
+CREATE TABLE JURYSOUTENANCE (
+    LOGINPERS varchar(255) NOT NULL,
+    IDSOUTENANCE int NOT NULL,
+    PRIMARY KEY (LOGINPERS, IDSOUTENANCE)
+);
+
+CREATE TABLE JUSTIFICATIF (
+    LOGINPERS varchar(255) NOT NULL,
+    ID_COURS int NOT NULL,
+    IDJUSTIFICATIF int NOT NULL,
+    LIBJUSTIFICATIF varchar(255),
+    TYPEJUSTIFICATIF varchar(255),
+    PRIMARY KEY (LOGINPERS, ID_COURS, IDJUSTIFICATIF)
+);
+
+CREATE TABLE MODULE (
+    ID_MOD int NOT NULL,
+    IDCLASSE int NOT NULL,
+    LOGINPERS varchar(255) NOT NULL,
+    LIB_MOD varchar(255),
+    TYPE_MODULE varchar(255),
+    PRIMARY KEY (ID_MOD)
+);
+
+CREATE TABLE OFFREDESTAGE (
+    IDOFFREDESTAGE int NOT NULL,
+    IDENTREPRISE int NOT NULL,
+    LIBOFFREDESTAGE varchar(255) NOT NULL,
+    PRIMARY KEY (IDOFFREDESTAGE)
+);
+
+CREATE TABLE PASSE (
+    IDGROUPE int NOT NULL,
+    IDSOUTENANCE int NOT NULL,
+    PRIMARY KEY (IDGROUPE, IDSOUTENANCE)
+);
+
+CREATE TABLE PROFESSEUR (
+    LOGINPERS varchar(255) NOT NULL,
+    COMPETENCES_PROF varchar(255),
+    NOMPERS varchar(255) NOT NULL,
+    PRENOMPERS varchar(255) NOT NULL,
+    MAILPERS varchar(255),
+    DATENAISSPERS datetime,
+    MDPPERS varchar(255),
+    NUMTELPERS varchar(255),
+    ADRESSEPERS varchar(255),
+    VILLEPERS varchar(255),
+    CPPERS varchar(255),
+    PRIMARY KEY (LOGINPERS)
+);
+
+CREATE TABLE PROJET (
+    DATE_DBT_PROJ datetime,
+    DATE_FIN_PROJET datetime,
+    IDPROJET int NOT NULL,
+    ID_MOD int NOT NULL,
+    PRIMARY KEY (IDPROJET)
+);
+
+CREATE TABLE QUESTIONEVAL (
+    IDQUESTEVAL int NOT NULL,
+    IDEVAL int NOT NULL,
+    LIBQUESTEVAL varchar(255),
+    NB_POINT_EVAL int,
+    PRIMARY KEY (IDQUESTEVAL)
+);
+
+CREATE TABLE QUESTIONSONDAGE (
+    IDQUESTSON int NOT NULL,
+    IDSONDAGE int NOT NULL,
+    LIBQUESTSON varchar(255) NOT NULL,
+    PRIMARY KEY (IDQUESTSON)
+);
+
+CREATE TABLE REPOND (
+    LOGINPERS varchar(255) NOT NULL,
+    IDRESPEVAL int NOT NULL,
+    PRIMARY KEY (LOGINPERS, IDRESPEVAL)
+);
+
+CREATE TABLE REPONSEEVAL (
+    IDRESPEVAL int NOT NULL,
+    IDQUESTEVAL int NOT NULL,
+    ESTJUSTRESPEVAL bit NOT NULL,
+    LIBRESPEVAL varchar(255),
+    PRIMARY KEY (IDRESPEVAL)
+);
+
+CREATE TABLE REPONSESONDAGE (
+    IDRESP2 int NOT NULL,
+    IDQUESTSON int NOT NULL,
+    LIBRESPSON varchar(255),
+    PRIMARY KEY (IDRESP2)
+);
+
+CREATE TABLE SALLE (
+    IDSALLE int NOT NULL,
+    LIBSALLE varchar(255) NOT NULL,
+    NBPLACESALLE int,
+    TYPESALLE varchar(255),
+    NBPOSTESALLE int,
+    PRIMARY KEY (IDSALLE)
+);
+
+CREATE TABLE SERVICEPEDAGOGIQUE (
+    LOGINPERS varchar(255) NOT NULL,
+    NOMPERS varchar(255) NOT NULL,
+    PRENOMPERS varchar(255) NOT NULL,
+    MAILPERS varchar(255),
+    DATENAISSPERS datetime,
+    MDPPERS varchar(255),
+    NUMTELPERS varchar(255),
+    ADRESSEPERS varchar(255),
+    VILLEPERS varchar(255),
+    CPPERS varchar(255),
+    PRIMARY KEY (LOGINPERS)
+);
+
+CREATE TABLE SONDAGE (
+    IDSONDAGE int NOT NULL,
+    LOGINPERS varchar(255) NOT NULL,
+    LIBSONDAGE varchar(255),
+    DESCSONDAGE varchar(255),
+    PRIMARY KEY (IDSONDAGE)
+);
+
+CREATE TABLE SONDAGECLASSE (
+    IDCLASSE int NOT NULL,
+    IDSONDAGE int NOT NULL,
+    PRIMARY KEY (IDCLASSE, IDSONDAGE)
+);
+
+CREATE TABLE SOUTENANCE (
+    IDSOUTENANCE int NOT NULL,
+    LIBSOUTENANCE varchar(255),
+    DESCRIPTIONSOUTENANCE varchar(255),
+    DATESOUTENANCE datetime,
+    NOTESOUTENANCE int,
+    PRIMARY KEY (IDSOUTENANCE)
+);
+
+-- IDCLASSE is made by the database. It is not an INTEGER PRIMARY KEY, which SQLite would read back
+-- as a 64-bit integer, so it takes the row's id after the insert.
+CREATE TRIGGER CLASSE_IDCLASSE AFTER INSERT ON CLASSE WHEN NEW.IDCLASSE IS NULL
+BEGIN
+    UPDATE CLASSE SET IDCLASSE = NEW.rowid WHERE rowid = NEW.rowid;
+END;
+
+-- Every person who can sign in, with the role name of its table.
+CREATE VIEW PersonneView AS
+    SELECT LOGINPERS AS LOGIN, MDPPERS AS MDP, 'Admin' AS TYPE FROM ADMINISTRATEUR
+    UNION ALL SELECT LOGINPERS, MDPPERS, 'ChargePlacement' FROM CHARGEDEPLACEMENT
+    UNION ALL SELECT LOGINPERS, MDPPERS, 'Eleve' FROM ELEVE
+    UNION ALL SELECT LOGINPERS, MDPPERS, 'Pedagogie' FROM SERVICEPEDAGOGIQUE
+    UNION ALL SELECT LOGINPERS, MDPPERS, 'Professeur' FROM PROFESSEUR;
+
+-- The role store of Mono's SqliteRoleProvider.
+CREATE TABLE Roles (
+    Rolename varchar(255) NOT NULL,
+    ApplicationName varchar(255) NOT NULL,
+    PRIMARY KEY (Rolename, ApplicationName)
+);
+
+CREATE TABLE UsersInRoles (
+    Username varchar(255) NOT NULL,
+    Rolename varchar(255) NOT NULL,
+    ApplicationName varchar(255) NOT NULL,
+    PRIMARY KEY (Username, Rolename, ApplicationName)
+);
+
+INSERT INTO Roles (Rolename, ApplicationName) VALUES
+    ('Admin', '/'), ('ChargePlacement', '/'), ('Eleve', '/'), ('Pedagogie', '/'), ('Professeur', '/');
+
+-- The first administrator, "Super" "Admin", so its login is SAdmin; its password is "admin".
+INSERT INTO ADMINISTRATEUR (LOGINPERS, NOMPERS, PRENOMPERS, MDPPERS)
+    VALUES ('SAdmin', 'Admin', 'Super', 'f429ec54f354b72bed77a5c0afedecb91f347f479a09f74f4107592764b56d1c');
+INSERT INTO UsersInRoles (Username, Rolename, ApplicationName) VALUES ('SAdmin', 'Admin', '/');
