@@ -701,6 +701,7 @@ namespace evreVik.Models {
 
     [Serializable()]
     [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ERPElvarioModel", Name="ADMINISTRATEUR")]
+    [System.ComponentModel.DataAnnotations.MetadataType(typeof(admiValidation))]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     public class ADMINISTRATEUR : System.Data.Objects.DataClasses.EntityObject {
         private string _LOGINPERS;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
@@ -50,6 +51,30 @@ namespace evreVik.Tests
                 catch (Exception) when (DateTime.UtcNow < deadline && !server.HasExited) { }
                 Thread.Sleep(1000);
             }
+        }
+
+        /// <summary>Runs a query on the site's own database with the sqlite3 command.</summary>
+        public string Query(string sql)
+        {
+            var start = new ProcessStartInfo("sqlite3", "\"" + Path.Combine(root, "App_Data", "ERPElvario.db") + "\" \"" + sql + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (var sqlite = Process.Start(start))
+            {
+                string output = sqlite.StandardOutput.ReadToEnd().Trim();
+                sqlite.WaitForExit();
+                return output;
+            }
+        }
+
+        /// <summary>A browser signed in as the first administrator.</summary>
+        public Session Administrator()
+        {
+            var browser = new Session(this);
+            Assert.Equal(HttpStatusCode.Found, browser.SignIn("SAdmin", "admin").StatusCode);
+            return browser;
         }
 
         static int FreePort()
@@ -99,6 +124,19 @@ namespace evreVik.Tests
         public HttpResponseMessage SignIn(string login, string password)
         {
             return Post("/", "LOGIN", login, "MDP", password);
+        }
+
+        /// <summary>Posts a form and expects the redirect that follows a save.</summary>
+        public void Save(string path, params string[] fields)
+        {
+            var response = Post(path, fields);
+            Assert.True(response.StatusCode == HttpStatusCode.Found, path + ": " + response.Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>The hidden MDPPERS that an Edit form carries.</summary>
+        public string HiddenPassword(string editPath)
+        {
+            return Regex.Match(Page(editPath), "name=\"MDPPERS\" type=\"hidden\" value=\"([0-9a-f]*)\"").Groups[1].Value;
         }
 
         public HttpResponseMessage Post(string path, params string[] fields)

@@ -51,8 +51,8 @@ namespace evreVik.Areas.Admin.Controllers
                 administrateur.MDPPERS = Functions.getHash(administrateur.MDPPERS);
 
                 db.ADMINISTRATEUR.AddObject(administrateur);
-                Roles.AddUserToRole(administrateur.LOGINPERS, db.PersonneView.Single(m => m.LOGIN == administrateur.LOGINPERS).TYPE);
                 db.SaveChanges();
+                Roles.AddUserToRole(administrateur.LOGINPERS, db.PersonneView.Single(m => m.LOGIN == administrateur.LOGINPERS).TYPE);
                 return RedirectToAction("Index");  
             }
 
