@@ -49,6 +49,11 @@ namespace evreVik.Tests
                     if (new Session(this).Get("/").StatusCode == HttpStatusCode.OK) break;
                 }
                 catch (Exception) when (DateTime.UtcNow < deadline && !server.HasExited) { }
+                catch (Exception)
+                {
+                    Dispose();
+                    throw;
+                }
                 Thread.Sleep(1000);
             }
         }
