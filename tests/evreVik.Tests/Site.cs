@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -30,7 +29,7 @@ namespace evreVik.Tests
             foreach (string file in Directory.GetFiles(web, "*", SearchOption.AllDirectories))
             {
                 string name = file.Substring(web.Length + 1);
-                if (name.StartsWith("obj") || name.EndsWith(".db")) continue;
+                if (name.EndsWith(".db")) continue;
                 Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(root, name)));
                 File.Copy(file, Path.Combine(root, name));
             }
