@@ -46,6 +46,18 @@ namespace evreVik.Tests
         }
 
         [Fact]
+        public void TeacherWithoutAreaIsNotSignedIn()
+        {
+            site.Administrator().Save("/Admin/Professeur/Create", "NOMPERS", "Simon", "PRENOMPERS", "Claire", "MDPPERS", "pr1");
+            var response = new Session(site).SignIn("CSimon", "pr1");
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            string page = response.Content.ReadAsStringAsync().Result;
+            Assert.Contains("Aucun espace pour ce compte", page);
+            Assert.Contains("name=\"MDP\" type=\"password\"", page);
+            Assert.DoesNotContain(".MONOAUTH", response.Headers.ToString());
+        }
+
+        [Fact]
         public void EmptyFieldsAreRefused()
         {
             string page = new Session(site).SignIn("", "").Content.ReadAsStringAsync().Result;

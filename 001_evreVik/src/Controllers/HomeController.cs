@@ -20,7 +20,7 @@ namespace evreVik.Controllers
         //
         // POST: /
         // Signs in with the password checked against PersonneView's hash, then opens the home page
-        // of the area that the account's TYPE names.
+        // of the area that the account's TYPE names; an account whose TYPE has no area is not signed in.
 
         [HttpPost]
         public ActionResult Index(PersonneView personne)
@@ -30,10 +30,15 @@ namespace evreVik.Controllers
                 PersonneView compte = db.PersonneView.FirstOrDefault(m => m.LOGIN == personne.LOGIN);
                 if (compte != null && Functions.verifHash(personne.MDP, compte.MDP))
                 {
-                    FormsAuthentication.SetAuthCookie(compte.LOGIN, false);
-                    return RedirectToAction("Index", "home", new { area = compte.TYPE });
+                    string home = Url.Action("Index", "home", new { area = compte.TYPE });
+                    if (home != null)
+                    {
+                        FormsAuthentication.SetAuthCookie(compte.LOGIN, false);
+                        return Redirect(home);
+                    }
+                    ModelState.AddModelError("", "Aucun espace pour ce compte");
                 }
-                ModelState.AddModelError("", "Login ou mot de passe incorrect");
+                else ModelState.AddModelError("", "Login ou mot de passe incorrect");
             }
 
             return View(personne);
