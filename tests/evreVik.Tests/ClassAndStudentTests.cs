@@ -16,7 +16,7 @@ namespace evreVik.Tests
         string NewClass(Session admin, string name)
         {
             admin.Save("/Admin/Classe/Create", "LIBCLASSE", name);
-            return site.Query("select IDCLASSE from CLASSE where LIBCLASSE = '" + name + "'");
+            return site.Query("select IDCLASSE from CLASSE where LIBCLASSE = @p0", name);
         }
 
         /// <summary>Creates student "Lucie {name}" (login "L{name}") in a new class with a new placement officer.</summary>
@@ -56,8 +56,8 @@ namespace evreVik.Tests
             string list = admin.Page("/Admin/Eleve");
             Assert.Contains("ClassePetit", list);
             Assert.Contains("OfficerPetit", list);
-            Assert.Equal(Functions.getHash("motdepasse"), site.Query("select MDPPERS from ELEVE where LOGINPERS = '" + login + "'"));
-            Assert.Equal("Eleve", site.Query("select Rolename from UsersInRoles where Username = '" + login + "'"));
+            Assert.Equal(Functions.getHash("motdepasse"), site.Query("select MDPPERS from ELEVE where LOGINPERS = @p0", login));
+            Assert.Equal("Eleve", site.Query("select Rolename from UsersInRoles where Username = @p0", login));
 
             string other = NewClass(admin, "ClasseAutre");
             admin.Save("/Admin/Eleve/Edit", "LOGINPERS", login, "MDPPERS", admin.HiddenPassword("/Admin/Eleve/Edit/" + login),

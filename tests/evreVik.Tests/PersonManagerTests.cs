@@ -30,15 +30,15 @@ namespace evreVik.Tests
             string created = admin.Page(path + "/Details/" + login);
             Assert.Contains("<div class=\"display-field\">Jean</div>", created);
             if (extraField != null) Assert.Contains("<div class=\"display-field\">maths</div>", created);
-            Assert.Equal(Functions.getHash("secret" + controller), site.Query("select MDPPERS from " + table + " where LOGINPERS = '" + login + "'"));
-            Assert.Equal(role, site.Query("select Rolename from UsersInRoles where Username = '" + login + "'"));
+            Assert.Equal(Functions.getHash("secret" + controller), site.Query("select MDPPERS from " + table + " where LOGINPERS = @p0", login));
+            Assert.Equal(role, site.Query("select Rolename from UsersInRoles where Username = @p0", login));
 
             string hash = admin.HiddenPassword(path + "/Edit/" + login);
             admin.Save(path + "/Edit", "LOGINPERS", login, "MDPPERS", hash, "NOMPERS", name, "PRENOMPERS", "Jeanne", "VILLEPERS", "Lyon");
             string details = admin.Page(path + "/Details/" + login);
             Assert.Contains("<div class=\"display-field\">Jeanne</div>", details);
             Assert.Contains("<div class=\"display-field\">Lyon</div>", details);
-            Assert.Equal(hash, site.Query("select MDPPERS from " + table + " where LOGINPERS = '" + login + "'"));
+            Assert.Equal(hash, site.Query("select MDPPERS from " + table + " where LOGINPERS = @p0", login));
 
             if (role == "Admin")
             {
@@ -52,7 +52,7 @@ namespace evreVik.Tests
             var refused = admin.Post(path + "/Create", "NOMPERS", "Vide" + controller, "PRENOMPERS", "", "MDPPERS", "x");
             Assert.Equal(HttpStatusCode.OK, refused.StatusCode);
             Assert.Contains("field-validation-error", refused.Content.ReadAsStringAsync().Result);
-            Assert.Equal("0", site.Query("select count(*) from " + table + " where NOMPERS = 'Vide" + controller + "'"));
+            Assert.Equal("0", site.Query("select count(*) from " + table + " where NOMPERS = @p0", "Vide" + controller));
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.Net.Http;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace evreVik.Tests
@@ -57,19 +58,15 @@ namespace evreVik.Tests
             }
         }
 
-        /// <summary>Runs a query on the site's own database with the sqlite3 command.</summary>
-        public string Query(string sql)
+        /// <summary>Runs a query on the site's own database; the values are bound to @p0, @p1, ...</summary>
+        public string Query(string sql, params object[] values)
         {
-            var start = new ProcessStartInfo("sqlite3", "\"" + Path.Combine(root, "App_Data", "ERPElvario.db") + "\" \"" + sql + "\"")
+            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(root, "App_Data", "ERPElvario.db")))
+            using (var command = new SqliteCommand(sql, connection))
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            };
-            using (var sqlite = Process.Start(start))
-            {
-                string output = sqlite.StandardOutput.ReadToEnd().Trim();
-                sqlite.WaitForExit();
-                return output;
+                for (int i = 0; i < values.Length; i++) command.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
+                connection.Open();
+                return Convert.ToString(command.ExecuteScalar());
             }
         }
 
