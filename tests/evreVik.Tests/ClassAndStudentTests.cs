@@ -66,6 +66,7 @@ namespace evreVik.Tests
 
             admin.Save("/Admin/Eleve/Delete/" + login);
             Assert.DoesNotContain(login, admin.Page("/Admin/Eleve"));
+            Assert.Equal("0", site.Query("select count(*) from UsersInRoles where Username = @p0", login));
         }
 
         [Fact]

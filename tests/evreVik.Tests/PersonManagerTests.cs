@@ -16,7 +16,7 @@ namespace evreVik.Tests
 
         /// <summary>
         /// Creates "Jean Martin{controller}", finds it in the list and its details, checks its stored
-        /// hash and role, edits it, deletes it, then is refused a person without a first name.
+        /// hash and role, edits it, deletes it with its role, then is refused a person without a first name.
         /// </summary>
         void Manage(string controller, string table, string role, string extraField = null)
         {
@@ -48,6 +48,7 @@ namespace evreVik.Tests
 
             admin.Save(path + "/Delete/" + login);
             Assert.DoesNotContain(login, admin.Page(path));
+            Assert.Equal("0", site.Query("select count(*) from UsersInRoles where Username = @p0", login));
 
             var refused = admin.Post(path + "/Create", "NOMPERS", "Vide" + controller, "PRENOMPERS", "", "MDPPERS", "x");
             Assert.Equal(HttpStatusCode.OK, refused.StatusCode);

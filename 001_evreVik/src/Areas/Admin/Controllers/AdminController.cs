@@ -101,6 +101,7 @@ namespace evreVik.Areas.Admin.Controllers
         public ActionResult DeleteConfirmed(string id)
         {            
             ADMINISTRATEUR administrateur = db.ADMINISTRATEUR.Single(a => a.LOGINPERS == id);
+            Roles.RemoveUserFromRole(id, db.PersonneView.Single(m => m.LOGIN == id).TYPE);
             db.ADMINISTRATEUR.DeleteObject(administrateur);
             db.SaveChanges();
             return RedirectToAction("Index");

@@ -116,6 +116,7 @@ namespace evreVik.Areas.Admin.Controllers
         public ActionResult DeleteConfirmed(string id)
         {            
             CHARGEDEPLACEMENT chargedeplacement = db.CHARGEDEPLACEMENT.Single(c => c.LOGINPERS == id);
+            Roles.RemoveUserFromRole(id, db.PersonneView.Single(m => m.LOGIN == id).TYPE);
             db.CHARGEDEPLACEMENT.DeleteObject(chargedeplacement);
             db.SaveChanges();
             return RedirectToAction("Index");

@@ -111,6 +111,7 @@ namespace evreVik.Areas.Admin.Controllers
         public ActionResult DeleteConfirmed(string id)
         {
             ELEVE eleve = db.ELEVE.Single(e => e.LOGINPERS == id);
+            Roles.RemoveUserFromRole(id, db.PersonneView.Single(m => m.LOGIN == id).TYPE);
             db.ELEVE.DeleteObject(eleve);
             db.SaveChanges();
             return RedirectToAction("Index");

@@ -96,7 +96,7 @@ namespace evreVik.Areas.Admin.Controllers
         public ActionResult DeleteConfirmed(string id)
         {
             SERVICEPEDAGOGIQUE servicepedagogique = db.SERVICEPEDAGOGIQUE.Single(s => s.LOGINPERS == id);
-            // Removes only the row; role membership is left as it was.
+            Roles.RemoveUserFromRole(id, db.PersonneView.Single(m => m.LOGIN == id).TYPE);
             db.SERVICEPEDAGOGIQUE.DeleteObject(servicepedagogique);
             db.SaveChanges();
             return RedirectToAction("Index");

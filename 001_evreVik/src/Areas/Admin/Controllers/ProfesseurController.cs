@@ -117,6 +117,7 @@ namespace evreVik.Areas.Admin.Controllers
             // Single throws if the teacher is already gone, for example after a delete from
             // another tab.
             PROFESSEUR professeur = db.PROFESSEUR.Single(p => p.LOGINPERS == id);
+            Roles.RemoveUserFromRole(id, db.PersonneView.Single(m => m.LOGIN == id).TYPE);
             db.PROFESSEUR.DeleteObject(professeur);
             db.SaveChanges();
             return RedirectToAction("Index");
