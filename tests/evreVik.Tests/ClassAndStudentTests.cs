@@ -58,6 +58,9 @@ namespace evreVik.Tests
             Assert.Contains("OfficerPetit", list);
             Assert.Equal(Functions.getHash("motdepasse"), site.Query("select MDPPERS from ELEVE where LOGINPERS = @p0", login));
             Assert.Equal("Eleve", site.Query("select Rolename from UsersInRoles where Username = @p0", login));
+            admin.Save("/Admin/Eleve/Create", "IDCLASSE", site.Query("select IDCLASSE from ELEVE where LOGINPERS = @p0", login),
+                "CHA_LOGINPERS", "AOfficerPetit", "NOMPERS", "OfficerPetit", "PRENOMPERS", "Anne", "MDPPERS", "x");
+            Assert.Equal("Eleve", site.Query("select Rolename from UsersInRoles where Username = @p0", "AOfficerPetit2"));
 
             string other = NewClass(admin, "ClasseAutre");
             admin.Save("/Admin/Eleve/Edit", "LOGINPERS", login, "MDPPERS", admin.HiddenPassword("/Admin/Eleve/Edit/" + login),

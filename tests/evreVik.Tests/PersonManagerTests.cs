@@ -16,7 +16,8 @@ namespace evreVik.Tests
 
         /// <summary>
         /// Creates "Jean Martin{controller}", finds it in the list and its details, checks its stored
-        /// hash and role, edits it, deletes it with its role, then is refused a person without a first name.
+        /// hash and role, creates the same name again under login "J{name}2", edits the first, deletes
+        /// it with its role, then is refused a person without a first name.
         /// </summary>
         void Manage(string controller, string table, string role, string extraField = null)
         {
@@ -32,6 +33,10 @@ namespace evreVik.Tests
             if (extraField != null) Assert.Contains("<div class=\"display-field\">maths</div>", created);
             Assert.Equal(Functions.getHash("secret" + controller), site.Query("select MDPPERS from " + table + " where LOGINPERS = @p0", login));
             Assert.Equal(role, site.Query("select Rolename from UsersInRoles where Username = @p0", login));
+
+            admin.Save(path + "/Create", fields.ToArray());
+            Assert.Equal(role, site.Query("select Rolename from UsersInRoles where Username = @p0", login + "2"));
+            admin.Save(path + "/Delete/" + login + "2");
 
             string hash = admin.HiddenPassword(path + "/Edit/" + login);
             admin.Save(path + "/Edit", "LOGINPERS", login, "MDPPERS", hash, "NOMPERS", name, "PRENOMPERS", "Jeanne", "VILLEPERS", "Lyon");

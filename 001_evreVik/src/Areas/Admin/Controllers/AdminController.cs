@@ -48,6 +48,8 @@ namespace evreVik.Areas.Admin.Controllers
             {
 
                 administrateur.LOGINPERS = administrateur.PRENOMPERS[0].ToString() + administrateur.NOMPERS;
+                for (int i = 2; db.PersonneView.Any(m => m.LOGIN == administrateur.LOGINPERS); i++)
+                    administrateur.LOGINPERS = administrateur.PRENOMPERS[0].ToString() + administrateur.NOMPERS + i;
                 administrateur.MDPPERS = Functions.getHash(administrateur.MDPPERS);
 
                 db.ADMINISTRATEUR.AddObject(administrateur);

@@ -54,6 +54,8 @@ namespace evreVik.Areas.Admin.Controllers
                 // The login is the first letter of the first name plus the last name, so "Jean"
                 // and "Martin" give "JMartin". An empty first name throws here.
                 chargedeplacement.LOGINPERS = chargedeplacement.PRENOMPERS[0].ToString() + chargedeplacement.NOMPERS;
+                for (int i = 2; db.PersonneView.Any(m => m.LOGIN == chargedeplacement.LOGINPERS); i++)
+                    chargedeplacement.LOGINPERS = chargedeplacement.PRENOMPERS[0].ToString() + chargedeplacement.NOMPERS + i;
 
                 // Only the hash is stored, because the typed password is overwritten before the
                 // save.

@@ -52,6 +52,8 @@ namespace evreVik.Areas.Admin.Controllers
                     Console.WriteLine(role);
 
                 eleve.LOGINPERS = eleve.PRENOMPERS[0].ToString() + eleve.NOMPERS;
+                for (int i = 2; db.PersonneView.Any(m => m.LOGIN == eleve.LOGINPERS); i++)
+                    eleve.LOGINPERS = eleve.PRENOMPERS[0].ToString() + eleve.NOMPERS + i;
                 eleve.MDPPERS = Functions.getHash(eleve.MDPPERS);
                 db.ELEVE.AddObject(eleve);
                 db.SaveChanges();

@@ -44,6 +44,8 @@ namespace evreVik.Areas.Admin.Controllers
                 // Login is the first character of the first name plus the last name, e.g. "Marie"
                 // and "Dupont" give "MDupont"; an empty first name throws here.
                 servicepedagogique.LOGINPERS = servicepedagogique.PRENOMPERS[0] + servicepedagogique.NOMPERS;
+                for (int i = 2; db.PersonneView.Any(m => m.LOGIN == servicepedagogique.LOGINPERS); i++)
+                    servicepedagogique.LOGINPERS = servicepedagogique.PRENOMPERS[0] + servicepedagogique.NOMPERS + i;
                 // Only the hash is saved; the typed password is replaced before AddObject.
                 servicepedagogique.MDPPERS = Functions.getHash(servicepedagogique.MDPPERS);
                 db.SERVICEPEDAGOGIQUE.AddObject(servicepedagogique);

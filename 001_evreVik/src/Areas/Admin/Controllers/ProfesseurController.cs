@@ -54,8 +54,10 @@ namespace evreVik.Areas.Admin.Controllers
             if (ModelState.IsValid)
             {
                 // The login is the first initial plus the last name, so "Anna" and "Berg" give
-                // "ABerg". Two teachers with the same initial and surname get the same login.
+                // "ABerg"; a login that a person already has gets the first free number, "ABerg2".
                 professeur.LOGINPERS = professeur.PRENOMPERS[0].ToString() + professeur.NOMPERS;
+                for (int i = 2; db.PersonneView.Any(m => m.LOGIN == professeur.LOGINPERS); i++)
+                    professeur.LOGINPERS = professeur.PRENOMPERS[0].ToString() + professeur.NOMPERS + i;
 
                 // The hash replaces the entered password, so the plain text is never saved.
                 professeur.MDPPERS = Functions.getHash(professeur.MDPPERS);
