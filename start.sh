@@ -3,12 +3,12 @@
 # (default 8080) with fastcgi-mono-server4 behind nginx, in the foreground. Ctrl-C ends both servers.
 #   EVREVIK_PORT           the address's port (default 8080)
 #   EVREVIK_FASTCGI_PORT   the port between nginx and the Mono server (default EVREVIK_PORT + 1)
-#   EVREVIK_WEB            the web root to serve (default 001_evreVik/src)
+#   EVREVIK_WEB            the web root to serve (default evreVik)
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 port=${EVREVIK_PORT:-8080}
 fastcgi_port=${EVREVIK_FASTCGI_PORT:-$((port + 1))}
-web=$(cd "${EVREVIK_WEB:-$here/001_evreVik/src}" && pwd)
+web=$(cd "${EVREVIK_WEB:-$here/evreVik}" && pwd)
 run="$here/.run/$port"
 
 dotnet build "$here/evreVik.csproj" -nologo -v q

@@ -26,7 +26,7 @@ namespace evreVik.Tests
         {
             string repo = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(repo, "start.sh"))) repo = Path.GetDirectoryName(repo);
-            string web = Path.Combine(repo, "001_evreVik", "src");
+            string web = Path.Combine(repo, "evreVik");
             foreach (string file in Directory.GetFiles(web, "*", SearchOption.AllDirectories))
             {
                 string name = file.Substring(web.Length + 1);
