@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 namespace evreVik.Models
 {
     /// <summary>
-    /// The login form's model: the entity's members stand in the model part (bdd1.3.Designer.cs);
+    /// The login form's model: the entity's members stand in bdd1.JUSTIFICATIF-PersonneView.Designer.cs;
     /// this part adds the form's validation rules.
     /// </summary>
     [MetadataType(typeof(PersonneView.personneViewValidation))]
