@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using System.Text;
 
 namespace evreVik
 {
@@ -26,10 +25,7 @@ namespace evreVik
             {
                 hmacString.Append(keyByte[i].ToString("x2"));
             }
-            text = hmacString.ToString();
-
-
-            return text;
+            return hmacString.ToString();
         }
 
         /// <summary>

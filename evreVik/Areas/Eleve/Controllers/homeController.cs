@@ -6,7 +6,7 @@ namespace evreVik.Areas.Eleve.Controllers
     /// <summary>
     /// Only users in the Eleve role reach this page.
     /// </summary>
-    [System.Web.Mvc.Authorize(Roles="Eleve")]
+    [Authorize(Roles="Eleve")]
     public class homeController : Controller
     {
         public ActionResult Index()
